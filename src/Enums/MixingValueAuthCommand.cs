@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.MixingValveAuth.Enums;
+
+public enum MixingValueAuthCommand
+{
+    Open,
+    Close
+}

@@ -1,0 +1,9 @@
+global using Mapster;
+global using Microsoft.EntityFrameworkCore;
+global using Volo.Abp.Application.Dtos;
+global using Volo.Abp.Application.Services;
+global using Zalvotia.Ics.MixingValveAuth.Datas.Ctos;
+global using Zalvotia.Ics.MixingValveAuth.EntityFrameworkCore;
+global using Zalvotia.Ics.MixingValveAuth.Enums;
+global using Zalvotia.Ics.MixingValveAuth.Infos.Dtos;
+global using Zalvotia.Ics.MixingValveAuth.Records;

@@ -1,0 +1,4 @@
+namespace Zalvotia.Ics.MixingValveAuth.Infos;
+
+public interface IMixingValveAuthClientCardAppService : ICrudAppService<MixingValveAuthClientCardDto, Guid,
+    MixingValveAuthClientCardGetListInput, CreateMixingValveAuthClientCardDto, UpdateMixingValveAuthClientCardDto>;

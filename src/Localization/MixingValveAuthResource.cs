@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.MixingValveAuth.Localization;
+
+public class MixingValveAuthResource;
